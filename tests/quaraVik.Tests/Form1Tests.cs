@@ -66,7 +66,7 @@ namespace quaraVik.Tests
             }
         }
 
-        static void Check(Form dlg, string name)
+        static void Toggle(Form dlg, string name)
         {
             Ctl<CheckBox>(dlg, name).Checked = !Ctl<CheckBox>(dlg, name).Checked;
         }
@@ -83,8 +83,8 @@ namespace quaraVik.Tests
 
         static void DriveConfig(Form dlg)
         {
-            Check(dlg, "checkBoxI4OR");
-            Check(dlg, "checkBoxI1AR");
+            Toggle(dlg, "checkBoxI4OR");
+            Toggle(dlg, "checkBoxI1AR");
             Select(dlg, "listBoxColor", 1);
             Click(dlg, "buttonOk");
         }
@@ -100,8 +100,8 @@ namespace quaraVik.Tests
         {
             Assert.Equal("1205", Command("buttonRsvpOptions", d =>
             {
-                Check(d, "checkBoxActRelay");
-                Check(d, "checkBoxRedLED");
+                Toggle(d, "checkBoxActRelay");
+                Toggle(d, "checkBoxRedLED");
                 Click(d, "buttonOk");
             }));
         }
@@ -117,7 +117,7 @@ namespace quaraVik.Tests
         {
             Assert.Equal("14120005", Command("buttonSetFgColor", d =>
             {
-                Check(d, "checkBoxBuzzer");
+                Toggle(d, "checkBoxBuzzer");
                 Select(d, "listBoxLEDcolor", 2);
                 Click(d, "buttonOK");
             }));
@@ -128,8 +128,8 @@ namespace quaraVik.Tests
         {
             Assert.Equal("15A2050505", Command("buttonUponCardRead", d =>
             {
-                Check(d, "checkBoxActRelay");
-                Check(d, "checkBoxActOut2");
+                Toggle(d, "checkBoxActRelay");
+                Toggle(d, "checkBoxActOut2");
                 Select(d, "listBoxColor", 2);
                 Click(d, "buttonOk");
             }));
@@ -153,7 +153,7 @@ namespace quaraVik.Tests
         {
             Assert.Equal("17010402,", Command("buttonAddBlkDataToUID", d =>
             {
-                Check(d, "checkBoxEnable");
+                Toggle(d, "checkBoxEnable");
                 Type(d, "textBoxBlockNum", "04");
                 Type(d, "textBoxNumBlks", "02");
                 Type(d, "textBoxDelimiter", ",");
@@ -170,7 +170,7 @@ namespace quaraVik.Tests
                 ClickAndDrive(form1, "buttonConfig", DriveConfig);
                 // Closing the window is no Ok either.
                 ClickAndDrive(form1, "buttonSetSerialNumber", d => d.Close());
-                ClickAndDrive(form1, "buttonConfig", d => { Check(d, "checkBoxI4OR"); Click(d, "buttonClose"); });
+                ClickAndDrive(form1, "buttonConfig", d => { Toggle(d, "checkBoxI4OR"); Click(d, "buttonClose"); });
                 Assert.Equal(new[] { "138101050505", "" }, Log(form1));
             }
         }
