@@ -99,7 +99,7 @@ namespace quaraVik
         /// <summary>
         /// Hands an Ok'd dialog's text on as command strNum: to the log, and to the open port framed
         /// by the reader's default start and end of message characters (linefeed, carriage return),
-        /// e.g. "\n138101050505\r".
+        /// e.g. "\n138101050505\r". A failed write (the reader gone) shows its message in the status.
         /// </summary>
         private void SendDialogCommand(Form dlg, string strNum)
         {
@@ -107,7 +107,14 @@ namespace quaraVik
             if (strDlg == "") return;
 
             textBoxLog.AppendText(strNum + strDlg + Environment.NewLine);
-            if (serialPort1.IsOpen) serialPort1.Write("\n" + strNum + strDlg + "\r");
+            try
+            {
+                if (serialPort1.IsOpen) serialPort1.Write("\n" + strNum + strDlg + "\r");
+            }
+            catch (Exception ex)
+            {
+                labelStatus.Text = ex.Message;
+            }
         }
     }
 }

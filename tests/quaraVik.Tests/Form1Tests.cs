@@ -240,18 +240,25 @@ namespace quaraVik.Tests
                     });
                     Assert.Equal("COM5 open at 115200 baud", Ctl<Label>(form1, "labelStatus").Text);
                     ClickAndDrive(form1, "buttonConfig", DriveConfig);
+                    string received = "";
+                    for (int i = 0; i < 100 && received.Length < 14; i++)
+                    {
+                        Thread.Sleep(50);
+                        received = File.ReadAllText("COM5.out");
+                    }
+                    Assert.Equal("\n138101050505\r", received);
+
+                    // The reader gone: the write fails, the status tells, the program goes on.
+                    reader.Kill();
+                    reader.WaitForExit();
+                    ClickAndDrive(form1, "buttonConfig", DriveConfig);
+                    Assert.DoesNotContain("open at", Ctl<Label>(form1, "labelStatus").Text);
+                    Assert.Equal(new[] { "138101050505", "138101050505", "" }, Log(form1));
                 }
-                string received = "";
-                for (int i = 0; i < 100 && received.Length < 14; i++)
-                {
-                    Thread.Sleep(50);
-                    received = File.ReadAllText("COM5.out");
-                }
-                Assert.Equal("\n138101050505\r", received);
             }
             finally
             {
-                reader.Kill();
+                if (!reader.HasExited) reader.Kill();
                 File.Delete("COM5");
             }
         }
