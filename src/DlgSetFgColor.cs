@@ -13,7 +13,7 @@ namespace quaraVik
 		private System.Windows.Forms.Button buttonCancel;
 		private System.Windows.Forms.ListBox listBoxLEDcolor;
 		private System.Windows.Forms.TextBox textBoxTime;
-		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.Label labelTime;
 		private System.Windows.Forms.CheckBox checkBoxBuzzer;
         private System.ComponentModel.IContainer components = null;
 
@@ -44,7 +44,7 @@ namespace quaraVik
 		/// Result format: buzzer digit, colour index digit, then the time text exactly as typed,
 		/// with no length or digit check. Example: buzzer on, RED, "0005" gives "120005".
 		/// </summary>
-		private void button1_Click(object sender, System.EventArgs e)
+		private void buttonOK_Click(object sender, System.EventArgs e)
 		{
 			// get selected color, combine with entered time value
 			string shortString = listBoxLEDcolor.SelectedIndex.ToString() + textBoxTime.Text;
@@ -57,7 +57,7 @@ namespace quaraVik
 			Close();
 		}
 
-		private void button2_Click(object sender, System.EventArgs e)
+		private void buttonCancel_Click(object sender, System.EventArgs e)
 		{
 			// An empty string tells the caller that the dialog was cancelled.
 			Form1.strDlg = "";
@@ -96,7 +96,7 @@ namespace quaraVik
 			this.buttonOK.TabIndex = 0;
 			this.buttonOK.Text = "OK";
 			this.buttonOK.UseVisualStyleBackColor = true;
-            this.buttonOK.Click += new System.EventHandler(this.button1_Click);
+            this.buttonOK.Click += new System.EventHandler(this.buttonOK_Click);
 
             //
             // 
@@ -109,7 +109,7 @@ namespace quaraVik
 			this.buttonCancel.TabIndex = 1;
 			this.buttonCancel.Text = "Cancel";
 			this.buttonCancel.UseVisualStyleBackColor = true;
-            this.buttonCancel.Click += new System.EventHandler(this.button2_Click);
+            this.buttonCancel.Click += new System.EventHandler(this.buttonCancel_Click);
 
             //
             // 
@@ -134,15 +134,15 @@ namespace quaraVik
 
             //
             // 
-            // label1
+            // labelTime
             // 
-            this.label1 = new System.Windows.Forms.Label();
-            this.label1.AutoSize = true;
-			this.label1.Location = new System.Drawing.Point(12, 123);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(80, 13);
-			this.label1.TabIndex = 4;
-			this.label1.Text = "Activation Time";
+            this.labelTime = new System.Windows.Forms.Label();
+            this.labelTime.AutoSize = true;
+			this.labelTime.Location = new System.Drawing.Point(12, 123);
+			this.labelTime.Name = "labelTime";
+			this.labelTime.Size = new System.Drawing.Size(80, 13);
+			this.labelTime.TabIndex = 4;
+			this.labelTime.Text = "Activation Time";
 
             //
             // 
@@ -163,7 +163,7 @@ namespace quaraVik
             // DlgSetFgColor
             // 
             this.Controls.Add(this.checkBoxBuzzer);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.labelTime);
             this.Controls.Add(this.textBoxTime);
             this.Controls.Add(this.listBoxLEDcolor);
             this.Controls.Add(this.buttonCancel);
