@@ -56,20 +56,20 @@ namespace quaraVik
 		{
 			// cf1 layout: bit 7 = relay, bit 6 = output 1, bit 5 = output 2, low bits = colour
 			// index. The colour index must stay below 0x20 or it would overlap the output flags.
-			int csShift = 0;
+			int cf1 = 0;
 			if(true == checkBoxActRelay.Checked)
-				csShift |= 0x80;
+				cf1 |= 0x80;
 			if(true == checkBoxActOut1.Checked)
-				csShift |= 0x40;
+				cf1 |= 0x40;
 			if(true == checkBoxActOut2.Checked)
-				csShift |= 0x20;
+				cf1 |= 0x20;
 
-			csShift |= listBoxColor.SelectedIndex;
+			cf1 |= listBoxColor.SelectedIndex;
 			
 			// ConvertIntToAsciiHex always returns two characters, high nibble first, so this
 			// length check cannot fail as the code stands. Example: relay and output 2 on with RED
 			// gives 0x80 | 0x20 | 2 = 0xA2, sent as "A2".
-			string strCf1 = ConvertIntToAsciiHex(csShift);
+			string strCf1 = ConvertIntToAsciiHex(cf1);
 			// Each time field must be exactly two characters. The text is passed through as typed,
 			// without checking that it is numeric. Any failed check returns early, which leaves
 			// Form1.strDlg untouched and the dialog open.
@@ -139,16 +139,7 @@ namespace quaraVik
 		{
 			// Encodes the low byte of cf1 as two uppercase hex digits. Bits above 0xFF are dropped
 			// by the nibble mask, so 0x1C1 also gives "C1".
-			string s1;
-			int i1 = cf1;
-
-			i1 = i1 >> 4;
-
-			s1 = ConvertNibbleToAsciiHex(i1);
-
-			s1 += ConvertNibbleToAsciiHex(cf1);
-
-			return s1;
+			return ConvertNibbleToAsciiHex(cf1 >> 4) + ConvertNibbleToAsciiHex(cf1);
 		}
 
 		private string ConvertNibbleToAsciiHex(int nibble)
