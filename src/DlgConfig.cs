@@ -51,33 +51,33 @@ namespace quaraVik
 
         private void buttonOk_Click(object sender, EventArgs e)
         {
-            int iDinput1 = 0;
-            int iDinput2 = 0;
+            int cf1 = 0;
+            int cf2 = 0;
             string str1 = "";
             string str2 = "";
             string str3 = "";
             string str4 = "";
             string str5 = "";
 
-            if (checkBoxI4OR.Checked) iDinput1 |= I4OR;
-            if (checkBoxI3OR.Checked) iDinput1 |= I3OR;
-            if (checkBoxI2OR.Checked) iDinput1 |= I2OR;
-            if (checkBoxI1OR.Checked) iDinput1 |= I1OR;
+            if (checkBoxI4OR.Checked) cf1 |= I4OR;
+            if (checkBoxI3OR.Checked) cf1 |= I3OR;
+            if (checkBoxI2OR.Checked) cf1 |= I2OR;
+            if (checkBoxI1OR.Checked) cf1 |= I1OR;
 
-            if (checkBoxI4AR.Checked) iDinput1 |= I4AR;
-            if (checkBoxI3AR.Checked) iDinput1 |= I3AR;
-            if (checkBoxI2AR.Checked) iDinput1 |= I2AR;
-            if (checkBoxI1AR.Checked) iDinput1 |= I1AR;
+            if (checkBoxI4AR.Checked) cf1 |= I4AR;
+            if (checkBoxI3AR.Checked) cf1 |= I3AR;
+            if (checkBoxI2AR.Checked) cf1 |= I2AR;
+            if (checkBoxI1AR.Checked) cf1 |= I1AR;
 
             // Example: I4OR and I1AR checked gives 0x81, which becomes "81".
-            str1 = ConvertIntToAsciiHex(iDinput1);
+            str1 = ConvertIntToAsciiHex(cf1);
 
-            if (checkBoxRelayPol.Checked) iDinput2 |= RLYPOL;
-            if (checkBoxSecRelay.Checked) iDinput2 |= SECURELAY;
-            if (checkBoxBuzzLatch.Checked) iDinput2 |= BuzzForLatchedRelay;
-            if (checkBoxBuzzTm.Checked) iDinput2 |= BuzzForTimedRelay;
-            if (checkBoxLEDLatch.Checked) iDinput2 |= LedForLatchedRelay;
-            if (checkBoxLEDTm.Checked) iDinput2 |= LedForTimedRelay;
+            if (checkBoxRelayPol.Checked) cf2 |= RLYPOL;
+            if (checkBoxSecRelay.Checked) cf2 |= SECURELAY;
+            if (checkBoxBuzzLatch.Checked) cf2 |= BuzzForLatchedRelay;
+            if (checkBoxBuzzTm.Checked) cf2 |= BuzzForTimedRelay;
+            if (checkBoxLEDLatch.Checked) cf2 |= LedForLatchedRelay;
+            if (checkBoxLEDTm.Checked) cf2 |= LedForTimedRelay;
 
             switch (listBoxColor.SelectedIndex)
             {
@@ -85,16 +85,16 @@ namespace quaraVik
                     // nothing to do
                     break;
                 case 1:
-                    iDinput2 |= cf2_COLOR_GREEN;
+                    cf2 |= cf2_COLOR_GREEN;
                     break;
                 case 2:
-                    iDinput2 |= cf2_COLOR_RED;
+                    cf2 |= cf2_COLOR_RED;
                     break;
                 case 3:
-                    iDinput2 |= cf2_COLOR_GREEN | cf2_COLOR_RED;
+                    cf2 |= cf2_COLOR_GREEN | cf2_COLOR_RED;
                     break;
             }
-            str2 = ConvertIntToAsciiHex(iDinput2);
+            str2 = ConvertIntToAsciiHex(cf2);
 
             // Only the length is checked, and the text is passed on unchanged.
             if (textBoxLedOnTm.Text.Length == 2)
@@ -145,14 +145,9 @@ namespace quaraVik
         /// Gives two uppercase hex characters, high nibble first, and drops bits above the low
         /// byte.
         /// </summary>
-        private string ConvertIntToAsciiHex(int cf1)
+        private string ConvertIntToAsciiHex(int value)
         {
-            int val = cf1;
-            val >>= 4;
-            string str;
-            str = ConvertNibbleToAsciiHex(val);
-            str += ConvertNibbleToAsciiHex(cf1);
-            return str;
+            return ConvertNibbleToAsciiHex(value >> 4) + ConvertNibbleToAsciiHex(value);
         }
 
         private string ConvertNibbleToAsciiHex(int nibble)
