@@ -42,7 +42,7 @@ namespace quaraVik
 		private void buttonOk_Click(object sender, System.EventArgs e)
 		{
 			// get state of enable
-			string enable = "";;
+			string enable = "";
 			string leftToRightSelected = "";
 			string blockNum = "";
 			string numBlks = "";

@@ -258,8 +258,7 @@ namespace quaraVik
 		/// </summary>
 		private string ConvertOptToAsciiHex(int options)
 		{
-			string str = "0" + CharToHexStr[(options & 0x0F)];		      // low nibble
-			return str;
+			return "0" + CharToHexStr[options & 0x0F];		      // low nibble
 		}
 
 
