@@ -218,8 +218,6 @@ namespace quaraVik
 
 		private void buttonOk_Click(object sender, System.EventArgs e)
 		{
-			Form1 form1 = new Form1();		// create a Form1 object
-
 			//  0 = no output
 			//  1 = com1
 			//  2 = com2
